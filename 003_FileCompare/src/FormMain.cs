@@ -40,7 +40,7 @@ namespace FileCompare
             InitializeComponent();
 
             // Fix fonts in case the user has a different font configured
-            HelperMethods.FixFonts(this);
+            HelperFunctions.Helper.UseSystemFonts(this);
             // This comes after FixFonts, so the controls the calculators use already have their
             // final fonts.
             InitializeHashCalculators();
