@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace HelperFunctions
@@ -20,6 +22,16 @@ namespace HelperFunctions
             {
                 UseSystemFonts(child);
             }
+        }
+
+        /// <summary>
+        /// The neutral culture whose English name is the language's name, such as "en" for
+        /// "English"; the invariant culture for a name that no culture has.
+        /// </summary>
+        public static CultureInfo GetCultureInfo(string languageName)
+        {
+            return CultureInfo.GetCultures(CultureTypes.NeutralCultures)
+                       .FirstOrDefault(c => c.EnglishName == languageName) ?? CultureInfo.InvariantCulture;
         }
     }
 }

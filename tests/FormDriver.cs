@@ -2,6 +2,10 @@ using System;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+// The windows under test share one display and the suite's static lists: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Suite.Tests
 {
@@ -36,6 +40,22 @@ namespace Suite.Tests
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Removes a key a test made under HKEY_CURRENT_USER, and its parents that it leaves empty.
+        /// </summary>
+        public static void RemoveUserKey(string name)
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(name, false);
+            for (var parent = name.Substring(0, name.LastIndexOf('\\')); parent.Contains("\\"); parent = parent.Substring(0, parent.LastIndexOf('\\')))
+            {
+                using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(parent))
+                {
+                    if (key == null || key.SubKeyCount > 0 || key.ValueCount > 0) return;
+                }
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(parent, false);
             }
         }
 

@@ -52,7 +52,8 @@ namespace New_Menu_Editor
                 Controls.Add(ClearButton);
                 // The button width goes into the high 16 bits of the last argument so typed text
                 // stops short of the docked button.
-                SendMessage(Handle, 0xd3, (System.IntPtr)2, (System.IntPtr)(ClearButton.Width << 16));
+                if (System.Environment.OSVersion.Platform == System.PlatformID.Win32NT)
+                    SendMessage(Handle, 0xd3, (System.IntPtr)2, (System.IntPtr)(ClearButton.Width << 16));
             }
 
             base.OnCreateControl();

@@ -1,3 +1,5 @@
+using New_Menu_Editor;
+
 namespace Smart_Renamer
 {
     partial class FormMain

@@ -9,6 +9,7 @@ using BrightIdeasSoftware;
 using HelperFunctions;
 using NLocalizer;
 using Ookii.Dialogs;
+using ProgressBarStyle = Ookii.Dialogs.ProgressBarStyle;
 using Smart_Renamer.Exif;
 using Smart_Renamer.Properties;
 

@@ -9,7 +9,7 @@ namespace Smart_Renamer
     /// </summary>
     internal class SearchReplace
     {
-        public static bool CaseSensitive;
+        public static bool CaseSensitive = true;
         public static bool IncludeExtension;
         public static bool ApplyToExtension;
         public static List<SearchReplace> SearchReplaceList = new List<SearchReplace>();
