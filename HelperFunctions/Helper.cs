@@ -1,7 +1,11 @@
+using System;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace HelperFunctions
 {
@@ -32,6 +36,81 @@ namespace HelperFunctions
         {
             return CultureInfo.GetCultures(CultureTypes.NeutralCultures)
                        .FirstOrDefault(c => c.EnglishName == languageName) ?? CultureInfo.InvariantCulture;
+        }
+
+        /// <summary>
+        /// Asks for a file and writes the key, such as "HKEY_CURRENT_USER\Software\...", with its
+        /// values and subkeys into it in the .reg text format.
+        /// </summary>
+        public static void ExportRegistry(string keyName)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "Registration Files (*.reg)|*.reg", DefaultExt = "reg" })
+            {
+                if (!dialog.ShowDialog().Equals(DialogResult.OK)) return;
+
+                var root = keyName.Split('\\')[0];
+                var hive = new[] { Registry.ClassesRoot, Registry.CurrentUser, Registry.LocalMachine, Registry.Users, Registry.CurrentConfig }
+                    .First(h => h.Name == root);
+                var text = new StringBuilder("Windows Registry Editor Version 5.00\r\n");
+
+                using (var key = hive.OpenSubKey(keyName.Substring(root.Length).TrimStart('\\')))
+                {
+                    if (key != null) WriteKey(key, keyName, text);
+                }
+                File.WriteAllText(dialog.FileName, text.ToString(), Encoding.Unicode);
+            }
+        }
+
+        private static void WriteKey(RegistryKey key, string keyName, StringBuilder text)
+        {
+            text.Append("\r\n[" + keyName + "]\r\n");
+
+            foreach (var valueName in key.GetValueNames())
+            {
+                var value = key.GetValue(valueName, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+                text.Append(string.IsNullOrEmpty(valueName) ? "@" : Quote(valueName)).Append('=');
+
+                switch (key.GetValueKind(valueName))
+                {
+                    case RegistryValueKind.String:
+                        text.Append(Quote(value.ToString()));
+                        break;
+                    case RegistryValueKind.DWord:
+                        text.Append("dword:" + Convert.ToUInt32(value).ToString("x8"));
+                        break;
+                    case RegistryValueKind.QWord:
+                        text.Append(Hex("hex(b):", BitConverter.GetBytes(Convert.ToUInt64(value))));
+                        break;
+                    case RegistryValueKind.ExpandString:
+                        text.Append(Hex("hex(2):", Encoding.Unicode.GetBytes(value + "\0")));
+                        break;
+                    case RegistryValueKind.MultiString:
+                        text.Append(Hex("hex(7):", Encoding.Unicode.GetBytes(string.Join("\0", (string[])value) + "\0\0")));
+                        break;
+                    default:
+                        text.Append(Hex("hex:", (byte[])value));
+                        break;
+                }
+                text.Append("\r\n");
+            }
+
+            foreach (var subKeyName in key.GetSubKeyNames())
+            {
+                using (var subKey = key.OpenSubKey(subKeyName))
+                {
+                    if (subKey != null) WriteKey(subKey, keyName + "\\" + subKeyName, text);
+                }
+            }
+        }
+
+        private static string Quote(string text)
+        {
+            return "\"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+        }
+
+        private static string Hex(string prefix, byte[] bytes)
+        {
+            return prefix + string.Join(",", bytes.Select(b => b.ToString("x2")));
         }
     }
 }

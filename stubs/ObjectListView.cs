@@ -75,6 +75,7 @@ namespace BrightIdeasSoftware
     {
         private readonly List<object> _objects = new List<object>();
         private IModelFilter _modelFilter;
+        private bool _building;
 
         public List<OLVColumn> AllColumns { get; } = new List<OLVColumn>();
         public bool CellEditUseWholeCell { get; set; }
@@ -82,6 +83,11 @@ namespace BrightIdeasSoftware
         public bool UseFilterIndicator { get; set; }
         public bool UseFiltering { get; set; }
         public new bool VirtualMode { get; set; }
+
+        /// <summary>
+        /// With CheckBoxes, the bool property or field that each row's check box shows and sets.
+        /// </summary>
+        public string CheckedAspectName { get; set; }
 
         public event EventHandler<ItemsChangedEventArgs> ItemsChanged;
 
@@ -194,10 +200,29 @@ namespace BrightIdeasSoftware
                     }
                     item.Selected = selected.Contains(model);
                     Items.Add(item);
+                    if (CheckBoxes && CheckedAspectName != null)
+                    {
+                        _building = true;
+                        item.Checked = new OLVColumn { AspectName = CheckedAspectName }.GetStringValue(model) == bool.TrueString;
+                        _building = false;
+                    }
                 }
                 EndUpdate();
                 return true;
             });
+        }
+
+        protected override void OnItemChecked(ItemCheckedEventArgs e)
+        {
+            base.OnItemChecked(e);
+            if (_building || CheckedAspectName == null || e.Item.Tag == null) return;
+
+            var model = e.Item.Tag;
+            var property = model.GetType().GetProperty(CheckedAspectName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (property != null && !Equals(property.GetValue(model, null), e.Item.Checked))
+            {
+                property.SetValue(model, e.Item.Checked, null);
+            }
         }
 
         private void OnItemsChanged()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,45 @@ namespace Suite.Tests
                 }
                 Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(parent, false);
             }
+        }
+
+        /// <summary>
+        /// Runs an action that opens a modal window and answers that window as a user would: a
+        /// message box is closed and its text returned; a file dialog gets the file name and is
+        /// accepted.
+        /// </summary>
+        public static string Answer(Action action, string fileName = null)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        text = Get<string>(form, "msgbox_text");
+                        form.Close();
+                    }
+                    else if (form.GetType().Name == "DialogForm" && fileName != null)
+                    {
+                        var controls = Descendants(form).ToList();
+                        controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                        controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    }
+                    else continue;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return text;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         public static void UseFormsContext()
