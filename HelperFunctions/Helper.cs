@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -14,6 +15,21 @@ namespace HelperFunctions
     /// </summary>
     public static class Helper
     {
+        [DllImport("shell32.dll")]
+        private static extern void SHChangeNotify(int eventId, uint flags, IntPtr item1, IntPtr item2);
+
+        /// <summary>
+        /// Tells Explorer that file associations changed; only Windows has an Explorer to tell.
+        /// </summary>
+        public static void RefreshExplorer()
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                // SHCNE_ASSOCCHANGED with SHCNF_IDLIST
+                SHChangeNotify(0x08000000, 0x0000, IntPtr.Zero, IntPtr.Zero);
+            }
+        }
+
         /// <summary>
         /// Gives the control and all its children the user's configured system font, keeping each
         /// control's size and style.
