@@ -4,6 +4,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -28,6 +30,20 @@ namespace HelperFunctions
                 // SHCNE_ASSOCCHANGED with SHCNF_IDLIST
                 SHChangeNotify(0x08000000, 0x0000, IntPtr.Zero, IntPtr.Zero);
             }
+        }
+
+        /// <summary>
+        /// Gives the current user full control of the folder and what it holds; access lists are
+        /// Windows' alone.
+        /// </summary>
+        public static void GetDirectoryAccess(string path)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
+
+            var security = Directory.GetAccessControl(path);
+            security.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().Name, FileSystemRights.FullControl,
+                InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.None, AccessControlType.Allow));
+            Directory.SetAccessControl(path, security);
         }
 
         /// <summary>

@@ -285,9 +285,8 @@ namespace New_Menu_Editor
             {
                 using (RegistryKey key = Registry.ClassesRoot.OpenSubKey($@"{Extension}\{KeyName}", true))
                 {
-                    // GetSubKeyNames with the default Contains compares case-sensitively, so only
-                    // a subkey spelled exactly "ShellNew" is deleted.
-                    if (key != null && key.GetSubKeyNames().Contains("ShellNew"))
+                    // Registry key names are case-insensitive, so "shellnew" is the same key.
+                    if (key != null && key.GetSubKeyNames().Contains("ShellNew", StringComparer.OrdinalIgnoreCase))
                     {
                         key.DeleteSubKeyTree("ShellNew");
                     }
@@ -296,7 +295,7 @@ namespace New_Menu_Editor
 
             // Both levels are cleared so that neither ShellNew key keeps the type in the menu.
             var extesnionKey = Registry.ClassesRoot.OpenSubKey(Extension, true);
-            if (extesnionKey != null && extesnionKey.GetSubKeyNames().Contains("ShellNew"))
+            if (extesnionKey != null && extesnionKey.GetSubKeyNames().Contains("ShellNew", StringComparer.OrdinalIgnoreCase))
             {
                 extesnionKey.DeleteSubKeyTree("ShellNew");
             }
