@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using AutoUpdaterDotNET;
+using HelperFunctions;
 using Microsoft.Win32;
 
 namespace Right_Click_Enhancer
@@ -15,7 +16,7 @@ namespace Right_Click_Enhancer
         {
             InitializeComponent();
 
-            HelperMethods.FixFonts(this);
+            Helper.UseSystemFonts(this);
 
             // restore last window size and location
             WindowSettings.Restore(Properties.Settings.Default.WindowSettings, this);
