@@ -32,6 +32,11 @@ namespace Suite.Tests
             Registry.ClassesRoot.DeleteSubKeyTree(Extension, false);
             Registry.ClassesRoot.DeleteSubKeyTree(_id + "file", false);
             if (Directory.Exists(Templates)) Directory.Delete(Templates, true);
+            // The folders above it that the test made, and left empty.
+            for (var folder = Directory.GetParent(Templates); folder != null && folder.Exists && !folder.EnumerateFileSystemInfos().Any(); folder = folder.Parent)
+            {
+                folder.Delete();
+            }
         }
 
         private FormMain OpenWindow()
