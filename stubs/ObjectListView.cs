@@ -188,11 +188,12 @@ namespace BrightIdeasSoftware
             OnOwnThread(() =>
             {
                 var selected = new HashSet<object>(SelectedItems.Cast<ListViewItem>().Select(i => i.Tag));
+                var columns = Columns.OfType<OLVColumn>().ToList();
+                var checkedAspect = CheckBoxes && CheckedAspectName != null ? new OLVColumn { AspectName = CheckedAspectName } : null;
                 BeginUpdate();
                 Items.Clear();
                 foreach (var model in _objects.Where(m => _modelFilter == null || _modelFilter.Filter(m)))
                 {
-                    var columns = Columns.OfType<OLVColumn>().ToList();
                     var item = new ListViewItem(columns.Count > 0 ? columns[0].GetStringValue(model) : model.ToString()) { Tag = model };
                     foreach (var column in columns.Skip(1))
                     {
@@ -200,10 +201,10 @@ namespace BrightIdeasSoftware
                     }
                     item.Selected = selected.Contains(model);
                     Items.Add(item);
-                    if (CheckBoxes && CheckedAspectName != null)
+                    if (checkedAspect != null)
                     {
                         _building = true;
-                        item.Checked = new OLVColumn { AspectName = CheckedAspectName }.GetStringValue(model) == bool.TrueString;
+                        item.Checked = checkedAspect.GetStringValue(model) == bool.TrueString;
                         _building = false;
                     }
                 }
