@@ -23,7 +23,7 @@ namespace HelperFunctions
 
         /// <summary>
         /// Puts the recorded place, size and state back on the form, and the recorded distances on
-        /// the given split containers. Nothing recorded yet leaves the form as designed.
+        /// the given split containers once it is shown. Nothing recorded yet leaves the form as designed.
         /// </summary>
         public static void Restore(WindowSettings settings, Form form, params SplitContainer[] splitContainers)
         {
@@ -34,14 +34,19 @@ namespace HelperFunctions
             form.Size = settings.Size;
             form.WindowState = settings.WindowState;
 
-            foreach (var splitContainer in splitContainers)
+            // A distance set before the window has its final size moves with the fixed panel as the
+            // window is laid out, so the distances are put back once the form is shown.
+            form.Shown += (sender, e) =>
             {
-                var entry = settings.SplitterDistances.FirstOrDefault(s => s.StartsWith(splitContainer.Name + "="));
-                if (entry != null)
+                foreach (var splitContainer in splitContainers)
                 {
-                    splitContainer.SplitterDistance = int.Parse(entry.Substring(splitContainer.Name.Length + 1));
+                    var entry = settings.SplitterDistances.FirstOrDefault(s => s.StartsWith(splitContainer.Name + "="));
+                    if (entry != null)
+                    {
+                        splitContainer.SplitterDistance = int.Parse(entry.Substring(splitContainer.Name.Length + 1));
+                    }
                 }
-            }
+            };
         }
 
         /// <summary>

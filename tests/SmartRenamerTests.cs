@@ -187,12 +187,22 @@ namespace Suite.Tests
                 item.Checked = !item.Checked;
                 Click(form, "addContentsInsideSubFoldersToolStripMenuItem_Click");
                 form.Size = new System.Drawing.Size(700, 500);
+                Get<TabControl>(form, "tabControl").SelectedTab = Get<TabPage>(form, "tabPageActions");
+                Get<SplitContainer>(form, "splitContainerHorizontal").SplitterDistance = 200;
+                Get<SplitContainer>(form, "splitContainerMain").SplitterDistance = 150;
                 form.Close();
             }
 
             Settings.Default.Reload();
             using (var form = NewWindow())
             {
+                var shown = false;
+                form.Shown += (sender, e) => shown = true;
+                form.Show();
+                PumpUntil(() => shown);
+                Get<TabControl>(form, "tabControl").SelectedTab = Get<TabPage>(form, "tabPageActions");
+                Assert.Equal(200, Get<SplitContainer>(form, "splitContainerHorizontal").SplitterDistance);
+                Assert.Equal(150, Get<SplitContainer>(form, "splitContainerMain").SplitterDistance);
                 Assert.Equal(Settings.Default.AddSubfoldersFiles, Get<ToolStripMenuItem>(form, "addContentsInsideSubFoldersToolStripMenuItem").Checked);
                 Assert.True(Settings.Default.AddSubfoldersFiles);
                 Assert.Equal(new System.Drawing.Size(700, 500), form.Size);
