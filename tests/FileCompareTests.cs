@@ -40,6 +40,37 @@ namespace Suite.Tests
         }
 
         [Fact]
+        public void CompareAgainStopsTheEarlierComputation()
+        {
+            UseFormsContext();
+            var big = Path.GetTempFileName();
+            using (var stream = File.OpenWrite(big)) stream.SetLength(8L << 30);
+            var small = Path.GetTempFileName();
+            File.WriteAllText(small, "hello");
+
+            using (var form = new FormMain())
+            {
+                form.Show();
+                Get<TextBox>(form, "textBoxFile1Path").Text = big;
+                Click(form, "buttonCompare_Click");
+                var earlier = Get<System.ComponentModel.BackgroundWorker>(Get<HashCalculator>(form, "_hashCalculatorCRC32File1"), "_worker");
+                var bar = Get<ProgressBar>(form, "progressBarCRC32File1");
+                PumpUntil(() => bar.Value > 0, 5);
+                Get<TextBox>(form, "textBoxFile1Path").Text = small;
+                Click(form, "buttonCompare_Click");
+
+                var crc = Get<TextBox>(form, "textBoxCRC32File1");
+                PumpUntil(() => !earlier.IsBusy && crc.Text != "", 5);
+
+                Assert.False(earlier.IsBusy);
+                Assert.Equal("3610a686", crc.Text);
+                Assert.Equal(100, bar.Value);
+            }
+            File.Delete(big);
+            File.Delete(small);
+        }
+
+        [Fact]
         public void CancelStopsARunningComputation()
         {
             UseFormsContext();

@@ -129,7 +129,9 @@ namespace FileCompare
         /// </summary>
         private void buttonCompare_Click(object sender, EventArgs e)
         {
-            // Recreate the calculators that will calculate the file hashes
+            // Stop the calculators still running from an earlier comparison, then recreate those
+            // that will calculate the file hashes
+            buttonCancel_Click(sender, e);
             InitializeHashCalculators();
 
             // Launch first file checksums computation

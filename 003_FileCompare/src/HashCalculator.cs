@@ -24,7 +24,8 @@ namespace FileCompare
             _hashAlgorithm = hashAlgorithm;
             _worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
             _worker.DoWork += Worker_DoWork;
-            _worker.ProgressChanged += (sender, e) => ProgressBar.Value = e.ProgressPercentage;
+            // A cancelled computation no longer moves the bar, which a new calculator may own by now.
+            _worker.ProgressChanged += (sender, e) => { if (!_worker.CancellationPending) ProgressBar.Value = e.ProgressPercentage; };
             _worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
         }
 
@@ -35,13 +36,15 @@ namespace FileCompare
         }
 
         /// <summary>
-        /// Stops a running computation; an idle calculator is left as it is.
+        /// Stops a running computation and empties its progress bar; an idle calculator is left as
+        /// it is.
         /// </summary>
         public void Cancel()
         {
             if (_worker.IsBusy)
             {
                 _worker.CancelAsync();
+                ProgressBar.Value = 0;
             }
         }
 
@@ -85,7 +88,6 @@ namespace FileCompare
         {
             if (e.Cancelled)
             {
-                ProgressBar.Value = 0;
                 return;
             }
 
