@@ -162,6 +162,23 @@ namespace Suite.Tests
         }
 
         [Fact]
+        public void ABadDateFormatInThePreviewOfTheSelectedFileIsShownAndReset()
+        {
+            MakeFile("a.txt");
+            using (var form = OpenWindow(Messages.FileAttributesRenamer))
+            {
+                Get<FastObjectListView>(form, "fastObjectListView").Items[0].Selected = true;
+                Get<CheckBox>(form, "checkBoxPreviewSelected").Checked = true;
+                Get<TextBox>(form, "textBoxAttributesTemplate").Text = "%currentdate%";
+                var format = Get<TextBox>(form, "textBoxDateTimeFormat");
+
+                Assert.NotNull(Answer(() => format.Text = "%"));
+                Assert.Equal("dd-MM-yyyy, hh:mm:ss tt", format.Text);
+                Assert.Equal(DateTime.Now.ToString("dd-MM-yyyy"), Get<TextBox>(form, "textBoxNewName").Text.Substring(0, 10));
+            }
+        }
+
+        [Fact]
         public void SearchAndReplaceTermsRenameOnApply()
         {
             MakeFile("holiday photo.txt");
@@ -275,6 +292,10 @@ namespace Suite.Tests
 
                 SearchReplace.ApplyToExtension = true;
                 Assert.Equal("Report.final._X_", SearchReplace.GetName(info));
+
+                // A later rule works on the extension an earlier rule made.
+                SearchReplace.SearchReplaceList.Add(new SearchReplace { Search = "_X_", Replace = "md" });
+                Assert.Equal("Report.final.md", SearchReplace.GetName(info));
             }
             finally
             {

@@ -726,8 +726,16 @@ namespace Smart_Renamer
                 AttributesRenamer.Counter = 0;
 
                 var attributesRenamer = new AttributesRenamer { FileInfo = fileObject.FileInfo };
-                var newname = attributesRenamer.Rename(textBoxAttributesTemplate.Text);
-                textBoxNewName.Text = newname.StartsWith(".") ? fileObject.FileInfo.Name : newname;
+                try
+                {
+                    var newname = attributesRenamer.Rename(textBoxAttributesTemplate.Text);
+                    textBoxNewName.Text = newname.StartsWith(".") ? fileObject.FileInfo.Name : newname;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, ex.GetType().ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    textBoxDateTimeFormat.Text = "dd-MM-yyyy, hh:mm:ss tt";
+                }
                 return;
             }
 

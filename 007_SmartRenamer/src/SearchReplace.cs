@@ -45,7 +45,9 @@ namespace Smart_Renamer
                                                             filename.LastIndexOf(".", StringComparison.Ordinal));
                     }
 
-                    string exten = fileInfo.Extension;
+                    // The extension is taken from the name so far, so a rule keeps what an
+                    // earlier rule did to it.
+                    string exten = filename.Substring(nameWithoutExt.Length);
                     string filenameWithExt = filename;
 
                     // ApplyToExtension takes precedence over IncludeExtension. The searched

@@ -43,7 +43,7 @@ namespace SmartAssembly.MemoryManagement
                 {
                     // Passing -1 for both sizes asks Windows to trim the working set as far as it
                     // can.
-                    SetProcessWorkingSetSize(process.Handle, -1, -1);
+                    SetProcessWorkingSetSize(process.Handle, (IntPtr)(-1), (IntPtr)(-1));
                 }
             }
             catch
@@ -69,6 +69,6 @@ namespace SmartAssembly.MemoryManagement
         }
 
         [DllImport("kernel32", EntryPoint="SetProcessWorkingSetSize")]
-        private static extern int SetProcessWorkingSetSize(IntPtr process, int minimumWorkingSetSize, int maximumWorkingSetSize);
+        private static extern int SetProcessWorkingSetSize(IntPtr process, IntPtr minimumWorkingSetSize, IntPtr maximumWorkingSetSize);
     }
 }
