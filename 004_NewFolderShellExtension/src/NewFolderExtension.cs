@@ -58,8 +58,8 @@ namespace New_Folder_Shell_Extension
                 var newFolder = new DirectoryInfo(Path.Combine(newFolderDirectory.FullName, newFolderName));
 
                 // The check and the create are separate steps, so another process could take the
-                // name between them.
-                if (!newFolder.Exists)
+                // name between them. A file that has the name takes it too.
+                if (!newFolder.Exists && !File.Exists(newFolder.FullName))
                 {
                     newFolder.Create();
                     flag = true;
