@@ -148,6 +148,10 @@ namespace Right_Click_Editor_IE
             RegistryKey buffer1 =
                 Registry.CurrentUser.OpenSubKey($@"Software\ZalroVia\Internet Explorer\MenuExt\{Name}");
 
+            // Both keys are opened only to see whether they exist.
+            buffer?.Close();
+            buffer1?.Close();
+
             if (buffer == null && buffer1 == null)
             {
                 using (

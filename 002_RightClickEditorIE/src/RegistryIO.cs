@@ -30,8 +30,11 @@ namespace Right_Click_Editor_IE
                 {
                     foreach (string subKeyName in sourceKey.GetSubKeyNames())
                     {
-                        RegistryKey tempSubKeydestination = destinationKey.CreateSubKey(subKeyName);
-                        RegistryCopy(sourceKey.OpenSubKey(subKeyName), tempSubKeydestination);
+                        using (RegistryKey tempSubKeydestination = destinationKey.CreateSubKey(subKeyName))
+                        using (RegistryKey tempSubKeySource = sourceKey.OpenSubKey(subKeyName))
+                        {
+                            RegistryCopy(tempSubKeySource, tempSubKeydestination);
+                        }
 
                     }
                 }
@@ -67,11 +70,12 @@ namespace Right_Click_Editor_IE
             // as a permission check, so that nothing is copied when the later delete would fail.
             if (tempSourceKeyName[0].Contains("HKEY_CLASSES_ROOT"))
             {
-                if (Registry.ClassesRoot.OpenSubKey(sourceKeyName) != null)
+                using (RegistryKey existingKey = Registry.ClassesRoot.OpenSubKey(sourceKeyName))
+                if (existingKey != null)
                 {
                     try
                     {
-                        Registry.ClassesRoot.CreateSubKey(sourceKeyName);
+                        Registry.ClassesRoot.CreateSubKey(sourceKeyName).Close();
                     }
                     catch (UnauthorizedAccessException uaException)
                     {
@@ -88,11 +92,12 @@ namespace Right_Click_Editor_IE
             }
             if (tempSourceKeyName[0].Contains("HKEY_LOCAL_MACHINE"))
             {
-                if (Registry.LocalMachine.OpenSubKey(sourceKeyName) != null)
+                using (RegistryKey existingKey = Registry.LocalMachine.OpenSubKey(sourceKeyName))
+                if (existingKey != null)
                 {
                     try
                     {
-                        Registry.LocalMachine.CreateSubKey(sourceKeyName);
+                        Registry.LocalMachine.CreateSubKey(sourceKeyName).Close();
                     }
                     catch (UnauthorizedAccessException uaException)
                     {
@@ -107,11 +112,12 @@ namespace Right_Click_Editor_IE
             }
             if (tempSourceKeyName[0].Contains("HKEY_CURRENT_USER"))
             {
-                if (Registry.CurrentUser.OpenSubKey(sourceKeyName) != null)
+                using (RegistryKey existingKey = Registry.CurrentUser.OpenSubKey(sourceKeyName))
+                if (existingKey != null)
                 {
                     try
                     {
-                        Registry.CurrentUser.CreateSubKey(sourceKeyName);
+                        Registry.CurrentUser.CreateSubKey(sourceKeyName).Close();
                     }
                     catch (UnauthorizedAccessException uaException)
                     {
@@ -126,11 +132,12 @@ namespace Right_Click_Editor_IE
             }
             if (tempSourceKeyName[0].Contains("HKEY_CURRENT_CONFIG"))
             {
-                if (Registry.CurrentConfig.OpenSubKey(sourceKeyName) != null)
+                using (RegistryKey existingKey = Registry.CurrentConfig.OpenSubKey(sourceKeyName))
+                if (existingKey != null)
                 {
                     try
                     {
-                        Registry.CurrentConfig.CreateSubKey(sourceKeyName);
+                        Registry.CurrentConfig.CreateSubKey(sourceKeyName).Close();
                     }
                     catch (UnauthorizedAccessException uaException)
                     {
@@ -145,11 +152,12 @@ namespace Right_Click_Editor_IE
             }
             if (tempSourceKeyName[0].Contains("HKEY_USERS"))
             {
-                if (Registry.Users.OpenSubKey(sourceKeyName) != null)
+                using (RegistryKey existingKey = Registry.Users.OpenSubKey(sourceKeyName))
+                if (existingKey != null)
                 {
                     try
                     {
-                        Registry.Users.CreateSubKey(sourceKeyName);
+                        Registry.Users.CreateSubKey(sourceKeyName).Close();
                     }
                     catch (UnauthorizedAccessException uaException)
                     {
