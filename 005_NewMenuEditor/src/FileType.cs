@@ -299,6 +299,7 @@ namespace New_Menu_Editor
             {
                 extesnionKey.DeleteSubKeyTree("ShellNew");
             }
+            extesnionKey?.Close();
         }
 
         /// <summary>
