@@ -533,7 +533,7 @@ namespace Right_Click_Enhancer
             // 
             // pictureBoxSmartRenamer
             // 
-            this.pictureBoxSmartRenamer.Image = global::Right_Click_Enhancer.Properties.Resources.file_types_editor;
+            this.pictureBoxSmartRenamer.Image = global::Right_Click_Enhancer.Properties.Resources.smart_renamer;
             this.pictureBoxSmartRenamer.Location = new System.Drawing.Point(4, 4);
             this.pictureBoxSmartRenamer.Name = "pictureBoxSmartRenamer";
             this.pictureBoxSmartRenamer.Size = new System.Drawing.Size(96, 93);

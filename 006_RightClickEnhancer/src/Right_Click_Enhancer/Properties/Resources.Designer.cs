@@ -160,6 +160,16 @@ namespace Right_Click_Enhancer.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap smart_renamer {
+            get {
+                object obj = ResourceManager.GetObject("smart_renamer", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap right_click_enhancer {
             get {
                 object obj = ResourceManager.GetObject("right_click_enhancer", resourceCulture);
