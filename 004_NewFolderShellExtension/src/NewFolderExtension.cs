@@ -46,14 +46,14 @@ namespace New_Folder_Shell_Extension
 
         private void CreateNewFolder()
         {
-            int num = 1;
-            bool flag = false;
+            int folderNumber = 1;
+            bool created = false;
             var newFolderName = "New folder";
             var newFolderDirectory = new DirectoryInfo(FolderPath);
 
             // Tries "New folder" first, then "New folder (2)", "(3)" and so on; there is no "(1)".
             // The loop only ends once a free name is created, so it never gives up.
-            while (!flag)
+            while (!created)
             {
                 var newFolder = new DirectoryInfo(Path.Combine(newFolderDirectory.FullName, newFolderName));
 
@@ -62,12 +62,12 @@ namespace New_Folder_Shell_Extension
                 if (!newFolder.Exists && !File.Exists(newFolder.FullName))
                 {
                     newFolder.Create();
-                    flag = true;
+                    created = true;
                 }
                 else
                 {
-                    num++;
-                    newFolderName = string.Format("New folder ({0})", num);
+                    folderNumber++;
+                    newFolderName = string.Format("New folder ({0})", folderNumber);
                 }
             }
         }
