@@ -142,17 +142,17 @@ namespace Right_Click_Editor_IE
         /// </summary>
         public void Add()
         {
-            RegistryKey buffer =
+            RegistryKey enabledKey =
                 Registry.CurrentUser.OpenSubKey($@"Software\Microsoft\Internet Explorer\MenuExt\{Name}");
 
-            RegistryKey buffer1 =
+            RegistryKey disabledKey =
                 Registry.CurrentUser.OpenSubKey($@"Software\ZalroVia\Internet Explorer\MenuExt\{Name}");
 
             // Both keys are opened only to see whether they exist.
-            buffer?.Close();
-            buffer1?.Close();
+            enabledKey?.Close();
+            disabledKey?.Close();
 
-            if (buffer == null && buffer1 == null)
+            if (enabledKey == null && disabledKey == null)
             {
                 using (
                     RegistryKey tempMenuExtKey =

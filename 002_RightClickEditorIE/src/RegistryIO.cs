@@ -30,10 +30,10 @@ namespace Right_Click_Editor_IE
                 {
                     foreach (string subKeyName in sourceKey.GetSubKeyNames())
                     {
-                        using (RegistryKey tempSubKeydestination = destinationKey.CreateSubKey(subKeyName))
+                        using (RegistryKey tempSubKeyDestination = destinationKey.CreateSubKey(subKeyName))
                         using (RegistryKey tempSubKeySource = sourceKey.OpenSubKey(subKeyName))
                         {
-                            RegistryCopy(tempSubKeySource, tempSubKeydestination);
+                            RegistryCopy(tempSubKeySource, tempSubKeyDestination);
                         }
 
                     }
@@ -49,26 +49,26 @@ namespace Right_Click_Editor_IE
         /// </summary>
         public static bool RegistryMove(RegistryKey sourceKey, RegistryKey destinationKey)
         {
-            string[] tempSourceKeyName = sourceKey.Name.Split(new[] { '\\' });
+            string[] sourceKeyNameParts = sourceKey.Name.Split(new[] { '\\' });
             string sourceKeyName = "";
 
             // Rebuilds the path without its root segment, which the per-hive Registry fields
             // require.
-            for (int i = 1; i < tempSourceKeyName.Length; i++)
+            for (int i = 1; i < sourceKeyNameParts.Length; i++)
             {
-                if (i == tempSourceKeyName.Length - 1)
+                if (i == sourceKeyNameParts.Length - 1)
                 {
-                    sourceKeyName += tempSourceKeyName[i];
+                    sourceKeyName += sourceKeyNameParts[i];
                 }
                 else
                 {
-                    sourceKeyName += tempSourceKeyName[i] + "\\";
+                    sourceKeyName += sourceKeyNameParts[i] + "\\";
                 }
 
             }
             // CreateSubKey on a key that already exists just opens it for writing. It serves here
             // as a permission check, so that nothing is copied when the later delete would fail.
-            if (tempSourceKeyName[0].Contains("HKEY_CLASSES_ROOT"))
+            if (sourceKeyNameParts[0].Contains("HKEY_CLASSES_ROOT"))
             {
                 using (RegistryKey existingKey = Registry.ClassesRoot.OpenSubKey(sourceKeyName))
                 if (existingKey != null)
@@ -90,7 +90,7 @@ namespace Right_Click_Editor_IE
                     Registry.ClassesRoot.DeleteSubKeyTree(sourceKeyName);
                 }
             }
-            if (tempSourceKeyName[0].Contains("HKEY_LOCAL_MACHINE"))
+            if (sourceKeyNameParts[0].Contains("HKEY_LOCAL_MACHINE"))
             {
                 using (RegistryKey existingKey = Registry.LocalMachine.OpenSubKey(sourceKeyName))
                 if (existingKey != null)
@@ -110,7 +110,7 @@ namespace Right_Click_Editor_IE
                     Registry.LocalMachine.DeleteSubKeyTree(sourceKeyName);
                 }
             }
-            if (tempSourceKeyName[0].Contains("HKEY_CURRENT_USER"))
+            if (sourceKeyNameParts[0].Contains("HKEY_CURRENT_USER"))
             {
                 using (RegistryKey existingKey = Registry.CurrentUser.OpenSubKey(sourceKeyName))
                 if (existingKey != null)
@@ -130,7 +130,7 @@ namespace Right_Click_Editor_IE
                     Registry.CurrentUser.DeleteSubKeyTree(sourceKeyName);
                 }
             }
-            if (tempSourceKeyName[0].Contains("HKEY_CURRENT_CONFIG"))
+            if (sourceKeyNameParts[0].Contains("HKEY_CURRENT_CONFIG"))
             {
                 using (RegistryKey existingKey = Registry.CurrentConfig.OpenSubKey(sourceKeyName))
                 if (existingKey != null)
@@ -150,7 +150,7 @@ namespace Right_Click_Editor_IE
                     Registry.CurrentConfig.DeleteSubKeyTree(sourceKeyName);
                 }
             }
-            if (tempSourceKeyName[0].Contains("HKEY_USERS"))
+            if (sourceKeyNameParts[0].Contains("HKEY_USERS"))
             {
                 using (RegistryKey existingKey = Registry.Users.OpenSubKey(sourceKeyName))
                 if (existingKey != null)
