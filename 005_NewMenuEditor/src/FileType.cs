@@ -68,15 +68,15 @@ namespace New_Menu_Editor
                             if (keyName.Contains("CLSID\\"))
                                 continue;
 
-                            using (var defaultIconKey = Registry.ClassesRoot.OpenSubKey(keyName))
+                            using (var classKey = Registry.ClassesRoot.OpenSubKey(keyName))
                             {
-                                if (defaultIconKey?.GetValue(null) != null)
+                                if (classKey?.GetValue(null) != null)
                                 {
                                     // Example: ".txt" with default "txtfile" gives KeyName
                                     // "txtfile", with Description read from HKCR\txtfile.
                                     // RegistryPath starts as the full name of the extension key,
                                     // e.g. "HKEY_CLASSES_ROOT\.txt".
-                                    var newFileType = new FileType { Description = defaultIconKey.GetValue(null).ToString(), Extension = key, KeyName = keyName, RegistryPath = subKey.ToString() };
+                                    var newFileType = new FileType { Description = classKey.GetValue(null).ToString(), Extension = key, KeyName = keyName, RegistryPath = subKey.ToString() };
                                     // The entry is added before any ShellNew key is read, so an
                                     // exception below still leaves it in the list with ShellNew
                                     // false.
@@ -87,11 +87,11 @@ namespace New_Menu_Editor
                                     // HKCR\.txt\txtfile\ShellNew.
                                     if (newFileType.KeyName.Contains(".") || newFileType.KeyName.Contains("file") || newFileType.KeyName.Contains("Folder"))
                                     {
-                                        using (var newKey = Registry.ClassesRoot.OpenSubKey($@"{newFileType.Extension}\{newFileType.KeyName}"))
+                                        using (var extensionClassKey = Registry.ClassesRoot.OpenSubKey($@"{newFileType.Extension}\{newFileType.KeyName}"))
                                         {
-                                            if (newKey != null)
+                                            if (extensionClassKey != null)
                                             {
-                                                using (var shellNewKey = newKey.OpenSubKey("ShellNew"))
+                                                using (var shellNewKey = extensionClassKey.OpenSubKey("ShellNew"))
                                                 {
                                                     if (shellNewKey != null)
                                                     {
@@ -146,11 +146,11 @@ namespace New_Menu_Editor
                                     // Runs after the class-level check, so an extension-level
                                     // ShellNew overrides MenuType and FilePath. RegistryPath is
                                     // not changed here.
-                                    using (var extensionKey = subKey.OpenSubKey("ShellNew"))
+                                    using (var extensionShellNewKey = subKey.OpenSubKey("ShellNew"))
                                     {
-                                        if (extensionKey != null)
+                                        if (extensionShellNewKey != null)
                                         {
-                                            var names = extensionKey.GetValueNames();
+                                            var names = extensionShellNewKey.GetValueNames();
                                             if (names.Contains("NullFile", StringComparer.OrdinalIgnoreCase) ||
                                                 names.Contains("FileName", StringComparer.OrdinalIgnoreCase) ||
                                                 names.Contains("command", StringComparer.OrdinalIgnoreCase) ||
@@ -166,25 +166,25 @@ namespace New_Menu_Editor
                                                 {
                                                     newFileType.MenuType = NewMenuType.FileName;
 
-                                                    if (extensionKey.GetValue("FileName") != null)
+                                                    if (extensionShellNewKey.GetValue("FileName") != null)
                                                     {
-                                                        newFileType.FilePath = extensionKey.GetValue("FileName").ToString();
+                                                        newFileType.FilePath = extensionShellNewKey.GetValue("FileName").ToString();
                                                     }
                                                 }
                                                 else if (names.Contains("command", StringComparer.OrdinalIgnoreCase))
                                                 {
                                                     newFileType.MenuType = NewMenuType.Command;
-                                                    if (extensionKey.GetValue("command") != null)
+                                                    if (extensionShellNewKey.GetValue("command") != null)
                                                     {
-                                                        newFileType.FilePath = extensionKey.GetValue("Command").ToString();
+                                                        newFileType.FilePath = extensionShellNewKey.GetValue("Command").ToString();
                                                     }
                                                 }
                                                 else if (names.Contains("Data", StringComparer.OrdinalIgnoreCase))
                                                 {
                                                     newFileType.MenuType = NewMenuType.Data;
-                                                    if (extensionKey.GetValue("Data") != null)
+                                                    if (extensionShellNewKey.GetValue("Data") != null)
                                                     {
-                                                        newFileType.FilePath = extensionKey.GetValue("Data").ToString();
+                                                        newFileType.FilePath = extensionShellNewKey.GetValue("Data").ToString();
                                                     }
                                                 }
                                             }
@@ -294,12 +294,12 @@ namespace New_Menu_Editor
             }
 
             // Both levels are cleared so that neither ShellNew key keeps the type in the menu.
-            var extesnionKey = Registry.ClassesRoot.OpenSubKey(Extension, true);
-            if (extesnionKey != null && extesnionKey.GetSubKeyNames().Contains("ShellNew", StringComparer.OrdinalIgnoreCase))
+            var extensionKey = Registry.ClassesRoot.OpenSubKey(Extension, true);
+            if (extensionKey != null && extensionKey.GetSubKeyNames().Contains("ShellNew", StringComparer.OrdinalIgnoreCase))
             {
-                extesnionKey.DeleteSubKeyTree("ShellNew");
+                extensionKey.DeleteSubKeyTree("ShellNew");
             }
-            extesnionKey?.Close();
+            extensionKey?.Close();
         }
 
         /// <summary>
