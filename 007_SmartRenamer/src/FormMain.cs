@@ -105,23 +105,23 @@ namespace Smart_Renamer
 
                 foreach (var s in languageToolStripMenuItem.DropDownItems)
                 {
-                    var tsmi = s as ToolStripMenuItem;
+                    var menuItem = s as ToolStripMenuItem;
 
-                    if (tsmi == null || tsmi.Text != language.Key) continue;
+                    if (menuItem == null || menuItem.Text != language.Key) continue;
                     exists = true;
 
                     if (language.Key.Equals(Settings.Default.Language))
                     {
-                        tsmi.Checked = true;
+                        menuItem.Checked = true;
                     }
                 }
 
                 if (exists) continue;
-                var t = (ToolStripMenuItem)languageToolStripMenuItem.DropDownItems.Add(language.Key);
+                var languageItem = (ToolStripMenuItem)languageToolStripMenuItem.DropDownItems.Add(language.Key);
 
                 if (language.Key.Equals(Settings.Default.Language))
                 {
-                    t.Checked = true;
+                    languageItem.Checked = true;
                 }
             }
         }

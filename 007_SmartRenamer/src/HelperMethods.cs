@@ -43,12 +43,11 @@ namespace Smart_Renamer
         /// </summary>
         public static string ReplaceInvalidCharacters(this string name)
         {
-            var result = name;
             // Each listed character becomes the single configured replacement character (default
             // "-"), so "a:b?" gives "a-b-".
             return new[] { '/', '\\', ':', '*', '?', '|', '<', '>', '«', '»', '"' }
-                .Aggregate(result, (current, invalidChracter) =>
-                                   current.Replace(invalidChracter, Properties.Settings.Default.ReplaceInvalidCharactersWith));
+                .Aggregate(name, (current, invalidCharacter) =>
+                                 current.Replace(invalidCharacter, Properties.Settings.Default.ReplaceInvalidCharactersWith));
         }
     }
 }

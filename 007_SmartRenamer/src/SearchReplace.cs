@@ -47,31 +47,30 @@ namespace Smart_Renamer
 
                     // The extension is taken from the name so far, so a rule keeps what an
                     // earlier rule did to it.
-                    string exten = filename.Substring(nameWithoutExt.Length);
-                    string filenameWithExt = filename;
+                    string extension = filename.Substring(nameWithoutExt.Length);
 
                     // ApplyToExtension takes precedence over IncludeExtension. The searched
                     // extension includes its leading dot.
                     if (ApplyToExtension)
                     {
-                        filename = nameWithoutExt + exten.Replace(searchReplace.Search, searchReplace.Replace,
-                                                                  CaseSensitive
-                                                                      ? StringComparison.Ordinal
-                                                                      : StringComparison.OrdinalIgnoreCase);
+                        filename = nameWithoutExt + extension.Replace(searchReplace.Search, searchReplace.Replace,
+                                                                      CaseSensitive
+                                                                          ? StringComparison.Ordinal
+                                                                          : StringComparison.OrdinalIgnoreCase);
                     }
                     else
                     {
                         // With IncludeExtension a match may span the dot, such as "e.t" in
                         // "file.txt".
                         filename = IncludeExtension
-                                       ? filenameWithExt.Replace(searchReplace.Search, searchReplace.Replace,
-                                                                 CaseSensitive
-                                                                     ? StringComparison.Ordinal
-                                                                     : StringComparison.OrdinalIgnoreCase)
+                                       ? filename.Replace(searchReplace.Search, searchReplace.Replace,
+                                                          CaseSensitive
+                                                              ? StringComparison.Ordinal
+                                                              : StringComparison.OrdinalIgnoreCase)
                                        : nameWithoutExt.Replace(searchReplace.Search, searchReplace.Replace,
                                                                 CaseSensitive
                                                                     ? StringComparison.Ordinal
-                                                                    : StringComparison.OrdinalIgnoreCase) + exten;
+                                                                    : StringComparison.OrdinalIgnoreCase) + extension;
                     }
                 }
 

@@ -10,9 +10,9 @@ namespace SmartAssembly.MemoryManagement
         private static MemoryManager _memoryManagerInstance;
         private long _lastTicks = DateTime.Now.Ticks;
         /// <summary>
-        /// 0x989680 is 10,000,000 ticks of 100 ns, so trims are at least one second apart.
+        /// Trims are at least one second apart.
         /// </summary>
-        private long _minDelta = 0x989680L;
+        private long _minDelta = TimeSpan.TicksPerSecond;
 
         private MemoryManager()
         {
