@@ -473,7 +473,7 @@ namespace FileCompare
             this.textBoxSHA1File2 = new System.Windows.Forms.TextBox();
             this.progressBarSHA1File2 = new System.Windows.Forms.ProgressBar();
             this.labelFile1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelFile2 = new System.Windows.Forms.Label();
             this.groupBoxMD5File1 = new System.Windows.Forms.GroupBox();
             this.textBoxMD5File1 = new System.Windows.Forms.TextBox();
             this.progressBarMD5File1 = new System.Windows.Forms.ProgressBar();
@@ -607,14 +607,14 @@ namespace FileCompare
             this.labelFile1.TabIndex = 6;
             this.labelFile1.Text = "File 1";
             // 
-            // label2
+            // labelFile2
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 47);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(34, 15);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "File 2";
+            this.labelFile2.AutoSize = true;
+            this.labelFile2.Location = new System.Drawing.Point(12, 47);
+            this.labelFile2.Name = "labelFile2";
+            this.labelFile2.Size = new System.Drawing.Size(34, 15);
+            this.labelFile2.TabIndex = 7;
+            this.labelFile2.Text = "File 2";
             // 
             // groupBoxMD5File1
             // 
@@ -827,7 +827,7 @@ namespace FileCompare
             this.Controls.Add(this.groupBoxCRC32File1);
             this.Controls.Add(this.groupBoxMD5File2);
             this.Controls.Add(this.groupBoxMD5File1);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.labelFile2);
             this.Controls.Add(this.labelFile1);
             this.Controls.Add(this.groupBoxSHA1File2);
             this.Controls.Add(this.groupBoxSHA1File1);
@@ -873,7 +873,7 @@ namespace FileCompare
         private TextBox textBoxSHA1File2;
         private ProgressBar progressBarSHA1File2;
         private Label labelFile1;
-        private Label label2;
+        private Label labelFile2;
         private GroupBox groupBoxMD5File1;
         private TextBox textBoxMD5File1;
         private ProgressBar progressBarMD5File1;
