@@ -55,7 +55,7 @@ namespace Right_Click_Enhancer
         {
             try
             {
-                Process.Start(Path.Combine(_tools, Path.Combine(Path.Combine("Tweaker", "rc.exe"))));
+                Process.Start(Path.Combine(_tools, Path.Combine("Tweaker", "rc.exe")));
             }
             catch (Exception ex)
             {
@@ -67,7 +67,7 @@ namespace Right_Click_Enhancer
         {
             try
             {
-                Process.Start(Path.Combine(_tools, Path.Combine(Path.Combine("New Menu Editor", "rce.exe"))));
+                Process.Start(Path.Combine(_tools, Path.Combine("New Menu Editor", "rce.exe")));
             }
             catch (Exception ex)
             {
@@ -79,7 +79,7 @@ namespace Right_Click_Enhancer
         {
             try
             {
-                Process.Start(Path.Combine(_tools, Path.Combine(Path.Combine("Editor IE", "ei.exe"))));
+                Process.Start(Path.Combine(_tools, Path.Combine("Editor IE", "ei.exe")));
             }
             catch (Exception ex)
             {
