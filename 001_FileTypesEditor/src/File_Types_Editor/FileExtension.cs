@@ -18,17 +18,16 @@ namespace File_Types_Editor
 			FileExtensions = new List<FileExtension>();
 			// Real extensions come first, then the fixed shell classes, each looked up under
 			// HKEY_CLASSES_ROOT.
-			foreach (var extension in from extension in (from classesrootKey in Registry.ClassesRoot.GetSubKeyNames()
-														 where classesrootKey.StartsWith(".")
-														 select classesrootKey).ToArray()
+			foreach (var extension in (from classesrootKey in Registry.ClassesRoot.GetSubKeyNames()
+									   where classesrootKey.StartsWith(".")
+									   select classesrootKey)
 									  .Concat(new[]
 												  {
 													  "AudioCD", "DVD", "Drive", "Directory", "Directory\\Background", "Folder", "WindowsBackupFolderOptions",
 													  "NetServer", "PBrush", "CABFolder", "CompressedFolder", "DesktopBackground", "Unknown", "*",
 													  "AllFilesystemObjects", "opensearchfilefolderresult", "PairingFolderItem", "PairingFolderItemBluetooth",
 													  "InternetShortcut", "OpenSearchProvider", "Printers", "MSDASC", "UserLibraryFolder"
-												  })
-									  select extension)
+												  }))
 			{
 				try
 				{
