@@ -446,7 +446,7 @@ namespace Smart_Renamer
             }
         }
 
-        private void AddFolder(object path)
+        private void AddFolder(string path)
         {
             var progressDialog = new ProgressDialog
             {
@@ -460,11 +460,11 @@ namespace Smart_Renamer
             {
                 if (Settings.Default.AddSubfoldersFiles)
                 {
-                    GetFiles((string)path);
+                    GetFiles(path);
                 }
                 else
                 {
-                    AddFiles(Directory.GetFiles((string)path));
+                    AddFiles(Directory.GetFiles(path));
                 }
                 fastObjectListView.SetObjects(FileObject.FileObjects);
             };
